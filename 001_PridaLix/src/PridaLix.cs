@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
-using Plugin.MediaManager;
 using SQLite;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -68,6 +67,25 @@ namespace PridaLix
                 c = "#fd1b27";
             }
             return c;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return "";
+        }
+    }
+
+    public class ImageConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            // A value that is not a bool gets the unmarked icon, the same as false.
+            String image = "uncheckicon.png";
+            if (value is bool && (bool)value)
+            {
+                image = "checkicon.png";
+            }
+            return image;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

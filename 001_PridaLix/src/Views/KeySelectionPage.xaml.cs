@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using PridaLix.ViewModels;
-using PridaLix.Localization;
 
 namespace PridaLix.Views
 {
