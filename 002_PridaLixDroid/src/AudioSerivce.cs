@@ -1,7 +1,6 @@
 using System;
 using Android.App;
 using Android.Content;
-using Android.Graphics;
 using Android.Media;
 using Com.Google.Android.Exoplayer2;
 using Com.Google.Android.Exoplayer2.Extractor;
@@ -11,6 +10,7 @@ using Com.Google.Android.Exoplayer2.Upstream;
 using Com.Google.Android.Exoplayer2.Util;
 using Xamarin.Forms;
 
+[assembly: Dependency(typeof(PridaLix.Droid.AudioSerivce))]
 namespace PridaLix.Droid
 {
     /// <summary>
