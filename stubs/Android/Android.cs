@@ -2,6 +2,7 @@
 // 002_PridaLixDroid calls. Activity.Launch starts the app's launcher activity as Android does, and
 // a toast is written to the console, where the user of this stand-in reads it.
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Android.Content;
@@ -31,13 +32,15 @@ namespace Android.App
         public Android.Views.Window Window { get; } = new Android.Views.Window();
 
         /// <summary>
-        /// Opens the app as Android does from its launcher icon: a new main looper, then the
-        /// activity that the app marks MainLauncher is created and its OnCreate runs.
+        /// Opens the app as Android does from its launcher icon: a new main looper and the app's
+        /// personal folder, then the activity that the app marks MainLauncher is created and its OnCreate runs.
         /// </summary>
         public static Activity Launch(Assembly app)
         {
             var type = app.GetTypes().Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             MainLooper.Prepare();
+            // Android makes the app's personal folder before the app first runs.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.DoNotVerify));
             var activity = (Activity)System.Activator.CreateInstance(type);
             Application.Context = activity;
             activity.OnCreate(null);
