@@ -224,15 +224,19 @@ namespace PridaLix.Tests
         }
 
         [Fact]
-        public void LeavingThePlayerStopsItsTimerAndPauses()
+        public void LeavingThePlayerStopsItsTimerAndPausesUntilPlayedAgain()
         {
             using var phone = new Phone();
             var player = OpenPlayer(phone);
             MainLooper.Tick();
-            phone.Do("back");
+            phone.Tap("switchIcon.png");
             MainLooper.Tick();
             Assert.Equal((false, TimeSpan.FromSeconds(1)), (player.IsTimerRunning, player.Position));
             Assert.False(ExoPlayerFactory.LastInstance.PlayWhenReady);
+            phone.Do("back");
+            phone.Tap("pauseicon.png");
+            MainLooper.Tick();
+            Assert.Equal((true, TimeSpan.FromSeconds(2)), (player.IsTimerRunning, player.Position));
         }
     }
 }
