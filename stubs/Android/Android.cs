@@ -72,8 +72,6 @@ namespace Android.Content.PM
 {
     public enum ScreenOrientation
     {
-        Unspecified = -1,
-        Landscape = 0,
         Portrait = 1
     }
 
@@ -86,7 +84,6 @@ namespace Android.Content.PM
 
     public enum Permission
     {
-        Denied = -1,
         Granted = 0
     }
 }
