@@ -237,6 +237,11 @@ namespace PridaLix.Tests
             phone.Tap("pauseicon.png");
             MainLooper.Tick();
             Assert.Equal((true, TimeSpan.FromSeconds(2)), (player.IsTimerRunning, player.Position));
+            phone.Tap("switchIcon.png");
+            phone.Do("back");
+            phone.Tap("pauseicon.png");
+            MainLooper.Tick();
+            Assert.Equal(TimeSpan.FromSeconds(3), player.Position);
         }
     }
 }

@@ -31,6 +31,8 @@ namespace PridaLix.ViewModels
         /// </summary>
         public bool IsTimerRunning { get; set; }
 
+        bool hasTimer;
+
         private TimeSpan _position;
         public TimeSpan Position
         {
@@ -117,9 +119,17 @@ namespace PridaLix.ViewModels
             }
         }
 
+        /// <summary>
+        /// A timer that was stopped and has not ticked since goes on, so only one ever runs.
+        /// </summary>
         void StartTimer()
         {
             IsTimerRunning = true;
+            if (hasTimer)
+            {
+                return;
+            }
+            hasTimer = true;
             Device.StartTimer(TimeSpan.FromSeconds(1), () =>
             {
                 if (isReady && IsPlaying && Position < Duration)
@@ -128,6 +138,7 @@ namespace PridaLix.ViewModels
                     Position = mediaPosition;
                     SaveViewedDuration((int)Position.TotalSeconds);
                 }
+                hasTimer = IsTimerRunning;
                 return IsTimerRunning;
             });
         }
