@@ -233,13 +233,15 @@ namespace PridaLix.Tests
             MainLooper.Tick();
             Assert.Equal((false, TimeSpan.FromSeconds(1)), (player.IsTimerRunning, player.Position));
             Assert.False(ExoPlayerFactory.LastInstance.PlayWhenReady);
-            phone.Do("back");
-            phone.Tap("pauseicon.png");
+            var screen = phone.Do("back");
+            Assert.Contains("Paused", screen);
+            Assert.Contains("button: playicon.png", screen);
+            phone.Tap("playicon.png");
             MainLooper.Tick();
             Assert.Equal((true, TimeSpan.FromSeconds(2)), (player.IsTimerRunning, player.Position));
             phone.Tap("switchIcon.png");
             phone.Do("back");
-            phone.Tap("pauseicon.png");
+            phone.Tap("playicon.png");
             MainLooper.Tick();
             Assert.Equal(TimeSpan.FromSeconds(3), player.Position);
         }

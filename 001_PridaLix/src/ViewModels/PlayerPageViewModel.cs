@@ -26,8 +26,9 @@ namespace PridaLix.ViewModels
         public bool isReady;
 
         /// <summary>
-        /// The one-second timer runs while this is true. The page clears it when it goes, and the
-        /// model then acts on no further message until PlayCommand sets it again.
+        /// The one-second timer runs and moves the position on while this is true. The page clears
+        /// it when it goes; the model still follows the player's state, but starts no next track
+        /// until PlayCommand sets it again.
         /// </summary>
         public bool IsTimerRunning { get; set; }
 
@@ -76,10 +77,6 @@ namespace PridaLix.ViewModels
         /// </summary>
         void UpdateIfReady(string code)
         {
-            if (!IsTimerRunning)
-            {
-                return;
-            }
             if (code == "1")
             {
                 isReady = true;
@@ -132,7 +129,7 @@ namespace PridaLix.ViewModels
             hasTimer = true;
             Device.StartTimer(TimeSpan.FromSeconds(1), () =>
             {
-                if (isReady && IsPlaying && Position < Duration)
+                if (IsTimerRunning && isReady && IsPlaying && Position < Duration)
                 {
                     mediaPosition = Position.Add(TimeSpan.FromSeconds(1));
                     Position = mediaPosition;
