@@ -2,6 +2,7 @@
 // output is not rebuilt and nothing is fetched over the network, but the player's own work is: it
 // keeps its listeners, PlayWhenReady, its playback state and position, and tells its listeners of
 // every change as ExoPlayer does. Preparing a source writes the address it plays to the console.
+// End and Fail are what the device would cause: the media playing to its end, the stream failing.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -21,6 +22,8 @@ namespace Com.Google.Android.Exoplayer2
     public interface IPlayerEventListener
     {
         void OnPlayerStateChanged(bool playWhenReady, int playbackState);
+
+        void OnPlayerError(ExoPlaybackException error);
     }
 
     public class PlaybackParameters
@@ -94,6 +97,25 @@ namespace Com.Google.Android.Exoplayer2
         public void SeekTo(long positionMs)
         {
             CurrentPosition = positionMs;
+        }
+
+        /// <summary>
+        /// From the device: the media has played to its end.
+        /// </summary>
+        public void End()
+        {
+            SetState(IPlayer.StateEnded);
+        }
+
+        /// <summary>
+        /// From the device: the stream has failed.
+        /// </summary>
+        public void Fail()
+        {
+            foreach (var listener in listeners.ToArray())
+            {
+                listener.OnPlayerError(new ExoPlaybackException());
+            }
         }
 
         public void Release()

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using Android.App;
 using Android.OS;
+using Com.Google.Android.Exoplayer2;
 using Plugin.Segmented.Control;
 using Xamarin.Forms;
 
@@ -37,16 +38,30 @@ namespace AndroidHost
         }
 
         /// <summary>
-        /// Runs one command (tap N, type N TEXT, slide N VALUE, back, show), then the work it handed
-        /// to the main thread, then prints the screen.
+        /// Runs one command (tap N, type N TEXT, slide N VALUE, back, show, and end or fail on the
+        /// player that plays now), then the work it handed to the main thread, then prints the screen.
         /// </summary>
         public void Execute(string command)
         {
             var words = command.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
             var verb = words.Length > 0 ? words[0] : "";
+            var player = ExoPlayerFactory.LastInstance;
             if (verb == "back")
             {
                 activity.OnBackPressed();
+            }
+            else if ((verb == "end" || verb == "fail") && player == null)
+            {
+                output.WriteLine("Nothing plays.");
+                return;
+            }
+            else if (verb == "end")
+            {
+                player.End();
+            }
+            else if (verb == "fail")
+            {
+                player.Fail();
             }
             else if (verb != "show")
             {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Android.OS;
 using Com.Google.Android.Exoplayer2;
-using PridaLix.Droid;
 using PridaLix.Models;
 using PridaLix.ViewModels;
 using PridaLix.Views;
@@ -193,11 +192,11 @@ namespace PridaLix.Tests
         {
             using var phone = new Phone();
             var player = OpenPlayer(phone, "2. Muhammad");
-            new PlayerEventListener().OnPlayerStateChanged(true, IPlayer.StateEnded);
+            phone.Do("end");
             Assert.Equal(51, Track(1, 3, 1).ViewedDuration);
             Assert.Equal("3. Run For Your Life", player.MusicName);
             Assert.Equal(new[] { Track(1, 3, 1).Url, Track(1, 3, 2).Url }, Played(phone));
-            new PlayerEventListener().OnPlayerStateChanged(true, IPlayer.StateEnded);
+            phone.Do("end");
             Assert.Equal(150, Track(1, 3, 2).ViewedDuration);
             Assert.Equal(("3. Run For Your Life", "Stopped", false), (player.MusicName, player.PlayingStatus, player.IsPlaying));
         }
@@ -207,8 +206,7 @@ namespace PridaLix.Tests
         {
             using var phone = new Phone();
             var player = OpenPlayer(phone);
-            new PlayerEventListener().OnPlayerError(new ExoPlaybackException());
-            Assert.EndsWith("[toast] Unable to play,please check your internet connectivity", phone.Output.Trim());
+            Assert.StartsWith("[toast] Unable to play,please check your internet connectivity\n", phone.Do("fail"));
             Assert.Equal(("Paused", false), (player.PlayingStatus, player.IsPlaying));
         }
 
