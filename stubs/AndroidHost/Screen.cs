@@ -45,23 +45,26 @@ namespace AndroidHost
         {
             var words = command.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
             var verb = words.Length > 0 ? words[0] : "";
-            var player = ExoPlayerFactory.LastInstance;
             if (verb == "back")
             {
                 activity.OnBackPressed();
             }
-            else if ((verb == "end" || verb == "fail") && player == null)
+            else if (verb == "end" || verb == "fail")
             {
-                output.WriteLine("Nothing plays.");
-                return;
-            }
-            else if (verb == "end")
-            {
-                player.End();
-            }
-            else if (verb == "fail")
-            {
-                player.Fail();
+                var player = ExoPlayerFactory.LastInstance;
+                if (player == null)
+                {
+                    output.WriteLine("Nothing plays.");
+                    return;
+                }
+                if (verb == "end")
+                {
+                    player.End();
+                }
+                else
+                {
+                    player.Fail();
+                }
             }
             else if (verb != "show")
             {
