@@ -148,6 +148,12 @@ namespace PridaLix.Tests
             phone.Tap("Play All");
             Assert.Equal("1. Rocky Vs Apollo Creed", phone.Model<PlayerPageViewModel>().MusicName);
             Assert.Equal(Track(1, 3, 0).Url, Played(phone)[^1]);
+            phone.Do("back");
+            phone.Do("back");
+            phone.Do("tap 3");
+            phone.Tap("Lesson 1");
+            phone.Tap("4. In The Library");
+            Assert.StartsWith("https://lesson-media.example/lo_L01-04%20In%20The%20Library%20", Played(phone)[^1]);
         }
 
         [Fact]
